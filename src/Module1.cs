@@ -16,8 +16,10 @@ using VectorLightDrpc.Net.c.d;
 using VectorLightDrpc.Net.f;
 using VectorLightDrpc.Util;
 using VectorLightRPC2;
+using RemoteCoreChannelProvider = VectorLightDrpc.RemoteCoreChannelProvider;
+using RemoteCoreFullConfig = VectorLightDrpc.RemoteCoreFullConfig;
 
-internal partial class Module1
+internal partial class NativeModule
 {
 	/// <summary>
 	/// Once flag for yb: the first caller exchanges it from 0 to 1, and xl resets it.
@@ -67,6 +69,42 @@ internal partial class Module1
 	/// </summary>
 	[FixedAddressValueType]
 	internal static int qg;
+
+	[FixedAddressValueType]
+	internal static bool ps;
+
+	[FixedAddressValueType]
+	internal static bool pt;
+
+	[FixedAddressValueType]
+	internal static bool pu;
+
+	[FixedAddressValueType]
+	internal static int pv;
+
+	[FixedAddressValueType]
+	internal static bool py;
+
+	[FixedAddressValueType]
+	internal static uint qc;
+
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* qd;
+
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* qe;
+
+	[FixedAddressValueType]
+	internal static unsafe _Fac_node* qj;
+
+	[FixedAddressValueType]
+	internal static int le;
+
+	[FixedAddressValueType]
+	internal static uint __native_dllmain_reason;
+
+	[FixedAddressValueType]
+	internal static __enative_startup_state __native_startup_state;
 
 	[DllImport("KERNEL32.dll", EntryPoint = "DecodePointer")]
 	[SecurityCritical]
@@ -820,6 +858,92 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void qs(aa* p0, aa* p1, uint p2, uint p3);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void qs(aa* p0, sbyte* p1, uint p2);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void qt(aa* p0, [MarshalAs(UnmanagedType.U1)] bool p1, uint p2);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void sp(ad* p0, ad* p1, uint p2, uint p3);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void sp(ad* p0, char* p1, uint p2);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void sq(ad* p0, [MarshalAs(UnmanagedType.U1)] bool p1, uint p2);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void sk(bs* p0, int p1);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void tb(_Ref_count_base* p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void tc(uint p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void tn(ci* p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void tv(ck* p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void vu(cy* p0, uint p1);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void yz(_Fac_node* p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void zc();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static extern bool xf();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static extern bool xg();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void xj();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe void xx(LanguageSupport* p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void ya();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void _exit_callback();
+
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void _app_exit_callback();
 
 	internal unsafe static void delete(void* A_0, void* A_1)
 	{
@@ -1934,6 +2058,32 @@ internal partial class Module1
 		yn(value);
 	}
 
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void yn(object value)
+	{
+		qf = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal unsafe static object yo()
+	{
+		if (qf != null)
+		{
+			return GCHandle.FromIntPtr(new IntPtr(qf)).Target;
+		}
+		return null;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void yp()
+	{
+		GCHandle.FromIntPtr(new IntPtr(qf)).Free();
+		qf = null;
+	}
+
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -2122,6 +2272,17 @@ internal partial class Module1
 			}
 		}
 		return -1;
+	}
+
+	[SecurityCritical]
+	internal unsafe static int _atexit_m(delegate*<void> func)
+	{
+		fixed (uint* size = &qc)
+		fixed (delegate*<void>** end = &qe)
+		fixed (delegate*<void>** begin = &qd)
+		{
+			return _atexit_helper(func, size, end, begin);
+		}
 	}
 
 	[DebuggerStepThrough]
