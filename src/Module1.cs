@@ -2245,10 +2245,11 @@ internal partial class NativeModule
 						// This is a second, smaller attempt after the first reallocation ran out
 						// of memory. If it throws too, the outer catch skips the write-back, so
 						// the stored encoded pointers keep their old values and -1 is returned.
+						// The 8 extra bytes hold two more entries.
 						IntPtr newList = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int)(*__pexit_list_size * 4 + 8)));
 						end = (delegate*<void>*)((byte*)newList.ToPointer() + ((byte*)end - (byte*)begin));
 						begin = (delegate*<void>*)newList.ToPointer();
-						*__pexit_list_size = *__pexit_list_size + 4;
+						*__pexit_list_size = *__pexit_list_size + 2;
 					}
 				}
 				*end = func;
