@@ -22,10 +22,10 @@ using RemoteCoreFullConfig = VectorLightDrpc.RemoteCoreFullConfig;
 internal partial class NativeModule
 {
 	/// <summary>
-	/// Once flag for yb: the first caller exchanges it from 0 to 1, and xl resets it.
+	/// Once flag for DomainUnload: the first caller exchanges it from 0 to 1, and xl resets it.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int pa;
+	internal static int __domain_unload_started;
 
 	[FixedAddressValueType]
 	internal static Progress.State pd;
@@ -37,10 +37,10 @@ internal partial class NativeModule
 	internal static Progress.State pi;
 
 	/// <summary>
-	/// yb does nothing while this is 0, and xk clears it.
+	/// DomainUnload does nothing while this is 0, and xk clears it.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int pk;
+	internal static int __app_domain_initialized;
 
 	[FixedAddressValueType]
 	internal static Progress.State pn;
@@ -80,7 +80,7 @@ internal partial class NativeModule
 	internal static bool pu;
 
 	[FixedAddressValueType]
-	internal static int pv;
+	internal static int __initialized_domain_count;
 
 	[FixedAddressValueType]
 	internal static bool py;
@@ -1755,7 +1755,7 @@ internal partial class NativeModule
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool wx()
+	internal static bool IsSafeForManagedCode()
 	{
 		// The value is DllMain's reason code, where 0 is process detach and 1 is process attach.
 		// The result is false only while one of those two is in progress; uint.MaxValue and every
@@ -1770,28 +1770,28 @@ internal partial class NativeModule
 	/// <summary>
 	/// Raised when cleanup after a failed load also throws; both exceptions are kept.
 	/// </summary>
-	internal static void wy(Exception innerException, Exception nestedException)
+	internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
 	{
 		throw new ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
-	internal static void wz(string errorMessage)
+	internal static void ThrowModuleLoadException(string errorMessage)
 	{
 		throw new ModuleLoadException(errorMessage);
 	}
 
-	internal static void wz(string errorMessage, Exception innerException)
+	internal static void ThrowModuleLoadException(string errorMessage, Exception innerException)
 	{
 		throw new ModuleLoadException(errorMessage, innerException);
 	}
 
-	internal static void xa(EventHandler handler)
+	internal static void RegisterModuleUninitializer(EventHandler handler)
 	{
 		ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static Guid xb(_GUID* guid)
+	internal unsafe static Guid FromGUID(_GUID* guid)
 	{
 		// Rebuilds a System.Guid from the Win32 _GUID layout: a 4-byte field, then 2-byte fields
 		// at offsets 4 and 6, then eight single bytes from offset 8.
@@ -1799,7 +1799,7 @@ internal partial class NativeModule
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static int xe(void* cookie)
+	internal unsafe static int DoNothing(void* cookie)
 	{
 		GC.KeepAlive(2147483647);
 		return 0;
@@ -1820,12 +1820,12 @@ internal partial class NativeModule
 
 	internal static void xk()
 	{
-		pk = 0;
+		__app_domain_initialized = 0;
 	}
 
 	internal static void xl()
 	{
-		pa = 0;
+		__domain_unload_started = 0;
 	}
 
 	internal static void xm()
@@ -1854,7 +1854,7 @@ internal partial class NativeModule
 	}
 
 	[SecurityCritical]
-	internal unsafe static void xs(LanguageSupport* e)
+	internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* e)
 	{
 		yi((dy*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		xj();
@@ -1862,16 +1862,16 @@ internal partial class NativeModule
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void xw(LanguageSupport* e)
+	internal unsafe static void InitializeUninitializer(LanguageSupport* e)
 	{
-		// yb is the handler registered for the unload events, and this message is reported if
-		// registration throws.
+		// DomainUnload is the handler registered for the unload events, and this message is
+		// reported if registration throws.
 		yi((dy*)e, "The C++ module failed to load during registration for the unload events.\n");
-		xa(yb);
+		RegisterModuleUninitializer(DomainUnload);
 	}
 
 	[SecurityCritical]
-	internal static void xy()
+	internal static void UninitializeAppDomain()
 	{
 		_app_exit_callback();
 	}
@@ -1882,7 +1882,7 @@ internal partial class NativeModule
 	/// start it again.
 	/// </summary>
 	[SecurityCritical]
-	internal unsafe static int xz(void* cookie)
+	internal unsafe static int _UninitializeDefaultDomain(void* cookie)
 	{
 		_exit_callback();
 		ps = false;
@@ -1899,16 +1899,18 @@ internal partial class NativeModule
 	[PrePrepareMethod]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
-	internal static void yb(object source, EventArgs arguments)
+	internal static void DomainUnload(object source, EventArgs arguments)
 	{
-		// The shutdown work runs at most once. pk must be nonzero, and only the caller that swaps
-		// pa from 0 to 1 proceeds, so a second unload notification does nothing.
-		if (pk != 0 && Interlocked.Exchange(ref pa, 1) == 0)
+		// The shutdown work runs at most once. __app_domain_initialized must be nonzero, and only
+		// the caller that swaps __domain_unload_started from 0 to 1 proceeds, so a second unload
+		// notification does nothing.
+		if (__app_domain_initialized != 0 && Interlocked.Exchange(ref __domain_unload_started, 1) == 0)
 		{
-			// pv counts completed initializations. Only the caller that brings it to zero runs ya,
-			// and ya always runs after the app-domain exit callbacks in xy.
-			bool flag = Interlocked.Decrement(ref pv) == 0;
-			xy();
+			// __initialized_domain_count counts completed initializations. Only the caller that
+			// brings it to zero runs ya, and ya always runs after the app-domain exit callbacks in
+			// UninitializeAppDomain.
+			bool flag = Interlocked.Decrement(ref __initialized_domain_count) == 0;
+			UninitializeAppDomain();
 			if (flag)
 			{
 				ya();
@@ -1919,12 +1921,12 @@ internal partial class NativeModule
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
-	internal unsafe static void yc(LanguageSupport* e, Exception innerException)
+	internal unsafe static void Cleanup(LanguageSupport* e, Exception innerException)
 	{
 		try
 		{
-			bool flag = Interlocked.Decrement(ref pv) == 0;
-			xy();
+			bool flag = Interlocked.Decrement(ref __initialized_domain_count) == 0;
+			UninitializeAppDomain();
 			if (flag)
 			{
 				ya();
@@ -1932,7 +1934,7 @@ internal partial class NativeModule
 		}
 		catch (Exception nestedException)
 		{
-			wy(innerException, nestedException);
+			ThrowNestedModuleLoadException(innerException, nestedException);
 		}
 	}
 
@@ -1952,27 +1954,28 @@ internal partial class NativeModule
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
-	internal unsafe static void yf(LanguageSupport* e)
+	internal unsafe static void Initialize(LanguageSupport* e)
 	{
-		// flag records whether pv was incremented, so the failure path undoes only what was
-		// actually done.
+		// flag records whether __initialized_domain_count was incremented, so the failure path
+		// undoes only what was actually done.
 		bool flag = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			// This message is reported if a later step throws. xs and xw replace it before their
-			// own steps, so the final error names the stage that failed.
+			// This message is reported if a later step throws. InitializeDefaultAppDomain and
+			// InitializeUninitializer replace it before their own steps, so the final error names
+			// the stage that failed.
 			yi((dy*)e, "The C++ module failed to load.\n");
 			// The increment and flag = true sit together in the finally of a constrained region.
-			// That way an asynchronous abort cannot land between them and leave pv counted while
-			// flag is still false.
+			// That way an asynchronous abort cannot land between them and leave
+			// __initialized_domain_count counted while flag is still false.
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 			}
 			finally
 			{
-				Interlocked.Increment(ref pv);
+				Interlocked.Increment(ref __initialized_domain_count);
 				flag = true;
 			}
 			xx(e);
@@ -1981,13 +1984,14 @@ internal partial class NativeModule
 		{
 			if (flag)
 			{
-				// yc reverses the increment and runs the exit callbacks. If that cleanup throws as
-				// well, wy raises an exception carrying both errors.
-				yc(e, ex);
+				// Cleanup reverses the increment and runs the exit callbacks. If that cleanup
+				// throws as well, ThrowNestedModuleLoadException raises an exception carrying both
+				// errors.
+				Cleanup(e, ex);
 			}
 			// yj returns whichever message was set last, and the original exception becomes the
 			// inner exception.
-			wz(yj((dy*)e), ex);
+			ThrowModuleLoadException(yj((dy*)e), ex);
 		}
 	}
 
