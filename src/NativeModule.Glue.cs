@@ -62,13 +62,13 @@ internal partial class NativeModule
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	[FixedAddressValueType]
-	internal static unsafe void* qf;
+	internal static unsafe void* __lock_handle;
 
 	/// <summary>
-	/// Number of yr calls not yet matched by ys.
+	/// Number of AddLockReference calls not yet matched by ReleaseLockReference.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int qg;
+	internal static int __lock_ref_count;
 
 	[FixedAddressValueType]
 	internal static bool ps;
@@ -2037,13 +2037,14 @@ internal partial class NativeModule
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static ValueType yl()
+	internal unsafe static ValueType GetLockHandle()
 	{
 		object result;
-		// qf holds a GCHandle in IntPtr form. Null means no handle, and null is returned.
-		if (qf != null)
+		// __lock_handle holds a GCHandle in IntPtr form. Null means no handle, and null is
+		// returned.
+		if (__lock_handle != null)
 		{
-			IntPtr value = new IntPtr(qf);
+			IntPtr value = new IntPtr(__lock_handle);
 			result = (ValueType)GCHandle.FromIntPtr(value);
 		}
 		else
@@ -2055,46 +2056,47 @@ internal partial class NativeModule
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void ym(object value)
+	internal unsafe static void SetLockObject(object value)
 	{
-		// qf is cleared before yn runs, so yl returns null until qf is set again.
-		qf = null;
-		yn(value);
+		// __lock_handle is cleared before AllocLockHandle runs, so GetLockHandle returns null until
+		// __lock_handle is set again.
+		__lock_handle = null;
+		AllocLockHandle(value);
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void yn(object value)
+	internal unsafe static void AllocLockHandle(object value)
 	{
-		qf = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+		__lock_handle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal unsafe static object yo()
+	internal unsafe static object GetLockObject()
 	{
-		if (qf != null)
+		if (__lock_handle != null)
 		{
-			return GCHandle.FromIntPtr(new IntPtr(qf)).Target;
+			return GCHandle.FromIntPtr(new IntPtr(__lock_handle)).Target;
 		}
 		return null;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void yp()
+	internal unsafe static void FreeLockHandle()
 	{
-		GCHandle.FromIntPtr(new IntPtr(qf)).Free();
-		qf = null;
+		GCHandle.FromIntPtr(new IntPtr(__lock_handle)).Free();
+		__lock_handle = null;
 	}
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool yq()
+	internal static bool LockObjectExists()
 	{
 		int num;
-		if (yo() == null)
+		if (GetLockObject() == null)
 		{
 			num = 0;
 		}
@@ -2107,56 +2109,57 @@ internal partial class NativeModule
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void yr()
+	internal static void AddLockReference()
 	{
 		// The first caller finds no lock object, creates one and restarts the count at 0. Every
-		// call then adds one, and each needs a matching ys; the ys that brings the count back to
-		// zero calls yp.
-		if (!yq())
+		// call then adds one, and each needs a matching ReleaseLockReference; the
+		// ReleaseLockReference that brings the count back to zero calls FreeLockHandle.
+		if (!LockObjectExists())
 		{
-			ym(new object());
-			qg = 0;
+			SetLockObject(new object());
+			__lock_ref_count = 0;
 		}
-		qg = qg + 1;
+		__lock_ref_count = __lock_ref_count + 1;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void ys()
+	internal static void ReleaseLockReference()
 	{
-		qg = qg - 1;
-		if (qg == 0)
+		__lock_ref_count = __lock_ref_count - 1;
+		if (__lock_ref_count == 0)
 		{
-			yp();
+			FreeLockHandle();
 		}
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void yt()
+	internal static void EnterLock()
 	{
-		// Monitor.Enter throws ArgumentNullException when yo returns null. yv and yw check yq
-		// first to avoid that.
-		Monitor.Enter(yo());
+		// Monitor.Enter throws ArgumentNullException when GetLockObject returns null. TryEnterLock
+		// and TryExitLock check LockObjectExists first to avoid that.
+		Monitor.Enter(GetLockObject());
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void yu()
+	internal static void ExitLock()
 	{
-		Monitor.Exit(yo());
+		Monitor.Exit(GetLockObject());
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool yv()
+	internal static bool TryEnterLock()
 	{
 		bool result = false;
-		// Returns whether the monitor was taken. A true result must be matched by exactly one yw.
-		if (yq())
+		// Returns whether the monitor was taken. A true result must be matched by exactly one
+		// TryExitLock.
+		if (LockObjectExists())
 		{
-			yt();
+			EnterLock();
 			result = true;
 		}
 		return result;
@@ -2165,12 +2168,12 @@ internal partial class NativeModule
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool yw()
+	internal static bool TryExitLock()
 	{
 		bool result = false;
-		if (yq())
+		if (LockObjectExists())
 		{
-			yu();
+			ExitLock();
 			result = true;
 		}
 		return result;
@@ -2179,25 +2182,26 @@ internal partial class NativeModule
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool yx()
+	internal static bool InitializeLock()
 	{
-		// yr runs first so that the lock object exists; the result reports whether it does.
-		yr();
-		return yq();
+		// AddLockReference runs first so that the lock object exists; the result reports whether it
+		// does.
+		AddLockReference();
+		return LockObjectExists();
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void yy()
+	internal static void UninitializeLock()
 	{
-		ys();
+		ReleaseLockReference();
 	}
 
 	/// <summary>
 	/// Appends func to an exit list. The list's begin and end pointers are stored encoded with
 	/// EncodePointer, and *__pexit_list_size holds its capacity in entries. Returns 0 when func was
-	/// stored. Returns -1 when func is null, when yv finds no lock object, or when the list could
-	/// not grow.
+	/// stored. Returns -1 when func is null, when TryEnterLock finds no lock object, or when the
+	/// list could not grow.
 	/// </summary>
 	[SecurityCritical]
 	internal unsafe static int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, delegate*<void>** __ponexitend_e, delegate*<void>** __ponexitbegin_e)
@@ -2207,9 +2211,9 @@ internal partial class NativeModule
 		{
 			return -1;
 		}
-		// The list is changed only while holding the monitor taken by yv. The finally calls yw,
-		// which releases it on every path, including a failed reallocation.
-		if (yv())
+		// The list is changed only while holding the monitor taken by TryEnterLock. The finally
+		// calls TryExitLock, which releases it on every path, including a failed reallocation.
+		if (TryEnterLock())
 		{
 			try
 			{
@@ -2269,7 +2273,7 @@ internal partial class NativeModule
 			}
 			finally
 			{
-				yw();
+				TryExitLock();
 			}
 			if (result != null)
 			{
@@ -2295,9 +2299,9 @@ internal partial class NativeModule
 	internal unsafe static int _initatexit_m()
 	{
 		int num = 0;
-		// The list is created only when yx reports that a lock object exists. The return value
-		// tells the caller whether that happened.
-		if (yx())
+		// The list is created only when InitializeLock reports that a lock object exists. The
+		// return value tells the caller whether that happened.
+		if (InitializeLock())
 		{
 			// 128 bytes hold 32 four-byte entries, which matches the capacity of 32 set below.
 			// Begin equal to end marks an empty list.
@@ -2315,7 +2319,7 @@ internal partial class NativeModule
 	internal unsafe static int _initatexit_app_domain()
 	{
 		// Unlike _initatexit_m, this returns 1 even when no list was allocated.
-		if (yx())
+		if (InitializeLock())
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
