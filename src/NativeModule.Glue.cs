@@ -86,16 +86,16 @@ internal partial class NativeModule
 	internal static bool py;
 
 	[FixedAddressValueType]
-	internal static uint qc;
+	internal static uint __exit_list_size_m;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* qd;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* qe;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	[FixedAddressValueType]
-	internal static unsafe _Fac_node* qj;
+	internal static unsafe _Fac_node* _Fac_head;
 
 	[FixedAddressValueType]
 	internal static int le;
@@ -2286,9 +2286,9 @@ internal partial class NativeModule
 	[SecurityCritical]
 	internal unsafe static int _atexit_m(delegate*<void> func)
 	{
-		fixed (uint* size = &qc)
-		fixed (delegate*<void>** end = &qe)
-		fixed (delegate*<void>** begin = &qd)
+		fixed (uint* size = &__exit_list_size_m)
+		fixed (delegate*<void>** end = &__onexitend_m)
+		fixed (delegate*<void>** begin = &__onexitbegin_m)
 		{
 			return _atexit_helper(func, size, end, begin);
 		}
@@ -2306,9 +2306,9 @@ internal partial class NativeModule
 			// 128 bytes hold 32 four-byte entries, which matches the capacity of 32 set below.
 			// Begin equal to end marks an empty list.
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			qd = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
-			qe = qd;
-			qc = 32u;
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size_m = 32u;
 			num = 1;
 		}
 		return num;
@@ -2329,13 +2329,14 @@ internal partial class NativeModule
 		return 1;
 	}
 
-	internal unsafe static void za(_Fac_tidy_reg_t* e)
+	internal unsafe static void _Fac_tidy(_Fac_tidy_reg_t* e)
 	{
-		// Pops each node off qj, passes it to yz, then frees it, so qj is null afterward.
-		while (qj != null)
+		// Pops each node off _Fac_head, passes it to yz, then frees it, so _Fac_head is null
+		// afterward.
+		while (_Fac_head != null)
 		{
-			_Fac_node* ptr = qj;
-			qj = *(_Fac_node**)qj;
+			_Fac_node* ptr = _Fac_head;
+			_Fac_head = *(_Fac_node**)_Fac_head;
 			yz(ptr);
 			delete(ptr);
 		}
@@ -2346,10 +2347,11 @@ internal partial class NativeModule
 		_atexit_m(&zc);
 	}
 
-	internal unsafe static void zd(_Facet_base* _This)
+	internal unsafe static void _Facet_Register(_Facet_base* _This)
 	{
 		// Each node is 8 bytes: the next pointer at offset 0 and the facet pointer at offset 4.
-		// Nodes are pushed at the head, so za visits facets in reverse order of registration.
+		// Nodes are pushed at the head, so _Fac_tidy visits facets in reverse order of
+		// registration.
 		_Fac_node* ptr = (_Fac_node*)@new(8u);
 		bool flag = false;
 		_Fac_node* ptr2;
@@ -2357,7 +2359,7 @@ internal partial class NativeModule
 		{
 			if (ptr != null)
 			{
-				*(int*)ptr = (int)qj;
+				*(int*)ptr = (int)_Fac_head;
 				*(int*)((byte*)ptr + 4) = (int)_This;
 				ptr2 = ptr;
 				flag = true;
@@ -2375,20 +2377,20 @@ internal partial class NativeModule
 				delete(ptr);
 			}
 		}
-		qj = ptr2;
+		_Fac_head = ptr2;
 	}
 
 	[DebuggerStepThrough]
-	internal static ModuleHandle ze()
+	internal static ModuleHandle ThisModuleHandle()
 	{
 		return typeof(ThisModule).Module.ModuleHandle;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static delegate*<void*> zf(delegate*<void*> methodToken)
+	internal unsafe static delegate*<void*> ResolveMethod(delegate*<void*> methodToken)
 	{
-		ModuleHandle moduleHandle = ze();
+		ModuleHandle moduleHandle = ThisModuleHandle();
 		// The token is resolved against this module's metadata, so it must be a method token from
 		// this module. The result is that method's native entry point.
 		IntPtr functionPointer = moduleHandle.ResolveMethodHandle((int)methodToken).GetFunctionPointer();
