@@ -1018,28 +1018,28 @@ internal partial class NativeModule
 	}
 
 	/// <summary>
-	/// Writes serverAddress into the first wide string of the credentials block returned by zz. The
+	/// Writes text into the first wide string of the credentials block returned by zz. The
 	/// text must be non-null and zero-terminated; an empty text stores length 0.
 	/// </summary>
-	internal unsafe static void rn(RemoteCoreFullConfig* e, char* serverAddress)
+	internal unsafe static void rn(RemoteCoreFullConfig* e, char* text)
 	{
 		ad* value = (ad*)zz(zo((VConfigAndSessionInfo*)((byte*)e + 4)));
 		uint num2;
-		if (*(ushort*)serverAddress == 0)
+		if (*(ushort*)text == 0)
 		{
 			num2 = 0u;
 		}
 		else
 		{
-			char* ptr = serverAddress;
+			char* ptr = text;
 			do
 			{
 				ptr++;
 			}
 			while (*(short*)ptr != 0);
-			num2 = (uint)(ptr - serverAddress);
+			num2 = (uint)(ptr - text);
 		}
-		sp(value, serverAddress, num2);
+		sp(value, text, num2);
 		// Every setter in this group follows its change with sk(..., 0) on the bs members at
 		// offsets 264 and 236. A new setter should keep that pairing.
 		sk((bs*)((byte*)e + 264), 0);
@@ -1050,25 +1050,25 @@ internal partial class NativeModule
 	/// Same as rn, but it targets the string 24 bytes further in. 24 bytes is the size of one
 	/// wide-string object here: 16 bytes of storage, then size and capacity.
 	/// </summary>
-	internal unsafe static void rp(RemoteCoreFullConfig* e, char* serverAddress)
+	internal unsafe static void rp(RemoteCoreFullConfig* e, char* text)
 	{
 		ad* value = (ad*)((byte*)zz(zo((VConfigAndSessionInfo*)((byte*)e + 4))) + 24);
 		uint num2;
-		if (*(ushort*)serverAddress == 0)
+		if (*(ushort*)text == 0)
 		{
 			num2 = 0u;
 		}
 		else
 		{
-			char* ptr = serverAddress;
+			char* ptr = text;
 			do
 			{
 				ptr++;
 			}
 			while (*(short*)ptr != 0);
-			num2 = (uint)(ptr - serverAddress);
+			num2 = (uint)(ptr - text);
 		}
-		sp(value, serverAddress, num2);
+		sp(value, text, num2);
 		sk((bs*)((byte*)e + 264), 0);
 		sk((bs*)((byte*)e + 236), 0);
 	}
@@ -1076,25 +1076,25 @@ internal partial class NativeModule
 	/// <summary>
 	/// Same as rn, but on the credentials block returned by aad.
 	/// </summary>
-	internal unsafe static void rt(RemoteCoreFullConfig* e, char* serverAddress)
+	internal unsafe static void rt(RemoteCoreFullConfig* e, char* text)
 	{
 		ad* value = (ad*)aad(zo((VConfigAndSessionInfo*)((byte*)e + 4)));
 		uint num2;
-		if (*(ushort*)serverAddress == 0)
+		if (*(ushort*)text == 0)
 		{
 			num2 = 0u;
 		}
 		else
 		{
-			char* ptr = serverAddress;
+			char* ptr = text;
 			do
 			{
 				ptr++;
 			}
 			while (*(short*)ptr != 0);
-			num2 = (uint)(ptr - serverAddress);
+			num2 = (uint)(ptr - text);
 		}
-		sp(value, serverAddress, num2);
+		sp(value, text, num2);
 		sk((bs*)((byte*)e + 264), 0);
 		sk((bs*)((byte*)e + 236), 0);
 	}
@@ -1102,25 +1102,25 @@ internal partial class NativeModule
 	/// <summary>
 	/// Same as rp, but on the credentials block returned by aad.
 	/// </summary>
-	internal unsafe static void rv(RemoteCoreFullConfig* e, char* serverAddress)
+	internal unsafe static void rv(RemoteCoreFullConfig* e, char* text)
 	{
 		ad* value = (ad*)((byte*)aad(zo((VConfigAndSessionInfo*)((byte*)e + 4))) + 24);
 		uint num2;
-		if (*(ushort*)serverAddress == 0)
+		if (*(ushort*)text == 0)
 		{
 			num2 = 0u;
 		}
 		else
 		{
-			char* ptr = serverAddress;
+			char* ptr = text;
 			do
 			{
 				ptr++;
 			}
 			while (*(short*)ptr != 0);
-			num2 = (uint)(ptr - serverAddress);
+			num2 = (uint)(ptr - text);
 		}
-		sp(value, serverAddress, num2);
+		sp(value, text, num2);
 		sk((bs*)((byte*)e + 264), 0);
 		sk((bs*)((byte*)e + 236), 0);
 	}
@@ -1632,9 +1632,9 @@ internal partial class NativeModule
 	/// </summary>
 	internal unsafe static dd* vl(dd* e, dd* _Right)
 	{
-		LoggerAdapter.Impl* num = *(LoggerAdapter.Impl**)_Right;
+		LoggerAdapter.Impl* impl = *(LoggerAdapter.Impl**)_Right;
 		*(int*)_Right = 0;
-		*(LoggerAdapter.Impl**)e = num;
+		*(LoggerAdapter.Impl**)e = impl;
 		return e;
 	}
 
@@ -1749,9 +1749,9 @@ internal partial class NativeModule
 
 	internal unsafe static void ww(WrappedManagedException.Impl** _Left, WrappedManagedException.Impl** _Right)
 	{
-		WrappedManagedException.Impl* num = *_Left;
+		WrappedManagedException.Impl* impl = *_Left;
 		*_Left = *_Right;
-		*_Right = num;
+		*_Right = impl;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -26,8 +26,8 @@ namespace VectorLightDrpc.Net
         {
             unsafe
             {
-                var da = (VectorLightDrpc.RemoteCoreChannelProvider*) mNative;
-                if (da != null) NativeModule.RemoteCoreChannelProvider_delete(da, 1u);
+                var native = (VectorLightDrpc.RemoteCoreChannelProvider*) mNative;
+                if (native != null) NativeModule.RemoteCoreChannelProvider_delete(native, 1u);
                 // Clearing the pointer turns later calls into no-ops, so the object is never
                 // deleted twice.
                 mNative = null;
