@@ -975,7 +975,7 @@ internal partial class NativeModule
 		uint num;
 		// The length comes from scanning to the first zero byte, so an empty string gives 0. The
 		// pointer must be non-null, because the first byte is read unconditionally.
-		if (*(sbyte*)_Ptr == 0)
+		if (*_Ptr == 0)
 		{
 			num = 0u;
 		}
@@ -986,8 +986,8 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(sbyte*)ptr != 0);
-			num = (uint)((int)ptr - (int)_Ptr);
+			while (*ptr != 0);
+			num = (uint)(ptr - _Ptr);
 		}
 		qs(e, _Ptr, num);
 		return e;
@@ -1025,7 +1025,7 @@ internal partial class NativeModule
 	{
 		ad* value = (ad*)zz(zo((VConfigAndSessionInfo*)((byte*)e + 4)));
 		uint num2;
-		if (*(ushort*)text == 0)
+		if (*text == 0)
 		{
 			num2 = 0u;
 		}
@@ -1036,7 +1036,7 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(short*)ptr != 0);
+			while (*ptr != 0);
 			num2 = (uint)(ptr - text);
 		}
 		sp(value, text, num2);
@@ -1054,7 +1054,7 @@ internal partial class NativeModule
 	{
 		ad* value = (ad*)((byte*)zz(zo((VConfigAndSessionInfo*)((byte*)e + 4))) + 24);
 		uint num2;
-		if (*(ushort*)text == 0)
+		if (*text == 0)
 		{
 			num2 = 0u;
 		}
@@ -1065,7 +1065,7 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(short*)ptr != 0);
+			while (*ptr != 0);
 			num2 = (uint)(ptr - text);
 		}
 		sp(value, text, num2);
@@ -1080,7 +1080,7 @@ internal partial class NativeModule
 	{
 		ad* value = (ad*)aad(zo((VConfigAndSessionInfo*)((byte*)e + 4)));
 		uint num2;
-		if (*(ushort*)text == 0)
+		if (*text == 0)
 		{
 			num2 = 0u;
 		}
@@ -1091,7 +1091,7 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(short*)ptr != 0);
+			while (*ptr != 0);
 			num2 = (uint)(ptr - text);
 		}
 		sp(value, text, num2);
@@ -1106,7 +1106,7 @@ internal partial class NativeModule
 	{
 		ad* value = (ad*)((byte*)aad(zo((VConfigAndSessionInfo*)((byte*)e + 4))) + 24);
 		uint num2;
-		if (*(ushort*)text == 0)
+		if (*text == 0)
 		{
 			num2 = 0u;
 		}
@@ -1117,7 +1117,7 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(short*)ptr != 0);
+			while (*ptr != 0);
 			num2 = (uint)(ptr - text);
 		}
 		sp(value, text, num2);
@@ -1164,7 +1164,7 @@ internal partial class NativeModule
 		uint num;
 		// Counts wide characters up to the first zero; for example "abc" gives 3. An empty string
 		// gives 0, and a null pointer faults on the first read.
-		if (*(ushort*)_Ptr == 0)
+		if (*_Ptr == 0)
 		{
 			num = 0u;
 		}
@@ -1175,7 +1175,7 @@ internal partial class NativeModule
 			{
 				ptr++;
 			}
-			while (*(short*)ptr != 0);
+			while (*ptr != 0);
 			num = (uint)(ptr - _Ptr);
 		}
 		sp(e, _Ptr, num);
@@ -1512,7 +1512,7 @@ internal partial class NativeModule
 	/// </summary>
 	internal unsafe static chrono.co* uq(chrono.co* e, chrono.cj* _Dur)
 	{
-		*(long*)e = *(long*)_Dur / 10000;
+		*(long*)e = *(long*)_Dur / TimeSpan.TicksPerMillisecond;
 		return e;
 	}
 
@@ -1662,9 +1662,7 @@ internal partial class NativeModule
 		// The slot holds a GCHandle stored as an int, and it is zeroed after Free. Calling this
 		// again on the same slot passes zero to GCHandle.FromIntPtr, which throws
 		// InvalidOperationException.
-		IntPtr value = new IntPtr(*(int*)e);
-		GCHandle gCHandle = GCHandle.FromIntPtr(value);
-		gCHandle.Free();
+		GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Free();
 		*(int*)e = 0;
 	}
 
@@ -1673,9 +1671,7 @@ internal partial class NativeModule
 	internal unsafe static void vr(dg* e)
 	{
 		// Same rule as vp: free once, then the slot reads zero.
-		IntPtr value = new IntPtr(*(int*)e);
-		GCHandle gCHandle = GCHandle.FromIntPtr(value);
-		gCHandle.Free();
+		GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Free();
 		*(int*)e = 0;
 	}
 
@@ -1684,15 +1680,13 @@ internal partial class NativeModule
 	{
 		// The cast throws InvalidCastException if the handle targets another type. A zeroed slot
 		// throws in FromIntPtr.
-		IntPtr value = new IntPtr(*(int*)e);
-		return (db.Helper.Delegate)GCHandle.FromIntPtr(value).Target;
+		return (db.Helper.Delegate)GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Target;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static dc.Helper.Delegate vw(dg* e)
 	{
-		IntPtr value = new IntPtr(*(int*)e);
-		return (dc.Helper.Delegate)GCHandle.FromIntPtr(value).Target;
+		return (dc.Helper.Delegate)GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Target;
 	}
 
 	internal unsafe static WrappedManagedException* vx(WrappedManagedException* _Arg)
@@ -1801,7 +1795,7 @@ internal partial class NativeModule
 	[SecuritySafeCritical]
 	internal unsafe static int DoNothing(void* cookie)
 	{
-		GC.KeepAlive(2147483647);
+		GC.KeepAlive(int.MaxValue);
 		return 0;
 	}
 
@@ -1809,7 +1803,7 @@ internal partial class NativeModule
 	[SecuritySafeCritical]
 	internal static bool xh()
 	{
-		return ((xf() && !ps) || (xg() && !pu && __native_startup_state == __enative_startup_state.__uninitialized)) ? true : false;
+		return (xf() && !ps) || (xg() && !pu && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -2010,9 +2004,7 @@ internal partial class NativeModule
 	[SecurityCritical]
 	internal unsafe static void yh(dy* e)
 	{
-		IntPtr value = new IntPtr(*(int*)e);
-		GCHandle gCHandle = (GCHandle)value;
-		gCHandle.Free();
+		GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Free();
 		*(int*)e = 0;
 	}
 
@@ -2020,9 +2012,8 @@ internal partial class NativeModule
 	[SecurityCritical]
 	internal unsafe static dy* yi(dy* e, string t)
 	{
-		IntPtr value = new IntPtr(*(int*)e);
-		GCHandle gCHandle = (GCHandle)value;
-		gCHandle.Target = t;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)e));
+		handle.Target = t;
 		return e;
 	}
 
@@ -2030,28 +2021,25 @@ internal partial class NativeModule
 	internal unsafe static string yj(dy* e)
 	{
 		// Returns null when no yi call has stored a message yet.
-		IntPtr value = new IntPtr(*(int*)e);
-		GCHandle gCHandle = (GCHandle)value;
-		return (string)gCHandle.Target;
+		return (string)GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static ValueType GetLockHandle()
 	{
-		object result;
+		ValueType result;
 		// __lock_handle holds a GCHandle in IntPtr form. Null means no handle, and null is
 		// returned.
 		if (__lock_handle != null)
 		{
-			IntPtr value = new IntPtr(__lock_handle);
-			result = (ValueType)GCHandle.FromIntPtr(value);
+			result = GCHandle.FromIntPtr(new IntPtr(__lock_handle));
 		}
 		else
 		{
 			result = null;
 		}
-		return (ValueType)result;
+		return result;
 	}
 
 	[SecurityCritical]
@@ -2095,16 +2083,7 @@ internal partial class NativeModule
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool LockObjectExists()
 	{
-		int num;
-		if (GetLockObject() == null)
-		{
-			num = 0;
-		}
-		else
-		{
-			num = 1;
-		}
-		return (byte)num != 0;
+		return GetLockObject() != null;
 	}
 
 	[DebuggerStepThrough]
