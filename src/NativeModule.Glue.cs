@@ -1850,7 +1850,7 @@ internal partial class NativeModule
 	[SecurityCritical]
 	internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* e)
 	{
-		yi((dy*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetMessage((dy*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		xj();
 	}
 
@@ -1860,7 +1860,7 @@ internal partial class NativeModule
 	{
 		// DomainUnload is the handler registered for the unload events, and this message is
 		// reported if registration throws.
-		yi((dy*)e, "The C++ module failed to load during registration for the unload events.\n");
+		SetMessage((dy*)e, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterModuleUninitializer(DomainUnload);
 	}
 
@@ -1933,16 +1933,16 @@ internal partial class NativeModule
 	}
 
 	[SecurityCritical]
-	internal unsafe static LanguageSupport* yd(LanguageSupport* e)
+	internal unsafe static LanguageSupport* ConstructLanguageSupport(LanguageSupport* e)
 	{
-		yg((dy*)e);
+		AllocMessageHandle((dy*)e);
 		return e;
 	}
 
 	[SecurityCritical]
-	internal unsafe static void ye(LanguageSupport* e)
+	internal unsafe static void DestroyLanguageSupport(LanguageSupport* e)
 	{
-		yh((dy*)e);
+		FreeMessageHandle((dy*)e);
 	}
 
 	[DebuggerStepThrough]
@@ -1959,7 +1959,7 @@ internal partial class NativeModule
 			// This message is reported if a later step throws. InitializeDefaultAppDomain and
 			// InitializeUninitializer replace it before their own steps, so the final error names
 			// the stage that failed.
-			yi((dy*)e, "The C++ module failed to load.\n");
+			SetMessage((dy*)e, "The C++ module failed to load.\n");
 			// The increment and flag = true sit together in the finally of a constrained region.
 			// That way an asynchronous abort cannot land between them and leave
 			// __initialized_domain_count counted while flag is still false.
@@ -1983,18 +1983,18 @@ internal partial class NativeModule
 				// errors.
 				Cleanup(e, ex);
 			}
-			// yj returns whichever message was set last, and the original exception becomes the
-			// inner exception.
-			ThrowModuleLoadException(yj((dy*)e), ex);
+			// GetMessage returns whichever message was set last, and the original exception becomes
+			// the inner exception.
+			ThrowModuleLoadException(GetMessage((dy*)e), ex);
 		}
 	}
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal unsafe static dy* yg(dy* e)
+	internal unsafe static dy* AllocMessageHandle(dy* e)
 	{
-		// Allocates a handle whose target starts as null. yi later stores a message string in it,
-		// and yh must free it exactly once.
+		// Allocates a handle whose target starts as null. SetMessage later stores a message string
+		// in it, and FreeMessageHandle must free it exactly once.
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
 		*(void**)e = value.ToPointer();
 		return e;
@@ -2002,7 +2002,7 @@ internal partial class NativeModule
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static void yh(dy* e)
+	internal unsafe static void FreeMessageHandle(dy* e)
 	{
 		GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Free();
 		*(int*)e = 0;
@@ -2010,7 +2010,7 @@ internal partial class NativeModule
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static dy* yi(dy* e, string t)
+	internal unsafe static dy* SetMessage(dy* e, string t)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)e));
 		handle.Target = t;
@@ -2018,9 +2018,9 @@ internal partial class NativeModule
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static string yj(dy* e)
+	internal unsafe static string GetMessage(dy* e)
 	{
-		// Returns null when no yi call has stored a message yet.
+		// Returns null when no SetMessage call has stored a message yet.
 		return (string)GCHandle.FromIntPtr(new IntPtr(*(int*)e)).Target;
 	}
 
